@@ -95,7 +95,7 @@ namespace EVDELIO.TransTFH
 			copy.Parent = this.uiP_ctner_copyright;
 			// The value of ShareTool.uu is read and discarded; only the read is kept, so removing
 			// it changes whether that member is touched during startup.
-			int i = ShareTool.uu;
+			string i = ShareTool.uu;
 		}
 		
 		protected override void Dispose(bool disposing)

@@ -136,9 +136,9 @@ namespace EVDELIO.TransTFH
             {
                 return;
             }
-            // The new number is passed in dash form with a literal "E" as its third part, e.g.
-            // "A-B-E-C-D" for parts A, B, C, D.
-            string bh_in = string.Format("{0}-{1}-E-{2}-{3}", str_new_bh1,str_new_bh2,str_new_bh4,str_new_bh5);
+            // The new number is passed in dash form with a literal "D" as its third part, e.g.
+            // "J-50-D-001-005" for parts J, 50, 001, 005.
+            string bh_in = string.Format("{0}-{1}-D-{2}-{3}", str_new_bh1,str_new_bh2,str_new_bh4,str_new_bh5);
             string tfh_old = new2old.trans_10w(bh_in);
 
             string[] ab = tfh_old.Split('-');

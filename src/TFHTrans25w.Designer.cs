@@ -1,12 +1,10 @@
 using Janus.Windows.GridEX;
 using System;
 using System.Windows.Forms;
-using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.StatusBar;
-using Janus.Windows.UI.Tab;
 using Janus.Windows.EditControls;
-using SelectWin;
+using EVDELIO.SelectWin;
 
 /*
 功能：1:25万地形图新旧图号转换控件

@@ -20,10 +20,11 @@ namespace EVDELIO.SelectWin
             int rows = (choices.Length + columns - 1) / columns;
             foreach (string choice in choices)
             {
-                Button btn = new Button();
+                Janus.Windows.EditControls.UIButton btn = new Janus.Windows.EditControls.UIButton();
                 btn.Margin = new Padding(2);
                 btn.Size = new Size(46, 26);
                 btn.Text = choice;
+                btn.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
                 btn.Click += new EventHandler(this.btn_choice_Click);
                 this.panel_choices.Controls.Add(btn);
             }
@@ -32,7 +33,7 @@ namespace EVDELIO.SelectWin
 
         private void btn_choice_Click(object sender, EventArgs e)
         {
-            ShareTool.uu = ((Button)sender).Text;
+            ShareTool.uu = ((Janus.Windows.EditControls.UIButton)sender).Text;
             this.Close();
         }
 

@@ -7,7 +7,7 @@ namespace EVDELIO.SelectWin
 {
     /// <summary>
     /// Modal picker with one button per choice. A click leaves the choice in ShareTool.uu and
-    /// closes the dialog; closing it otherwise leaves ShareTool.uu as it was.
+    /// closes the dialog; closing it otherwise leaves ShareTool.uu empty.
     /// </summary>
     public class SelWin : Form
     {
@@ -29,6 +29,15 @@ namespace EVDELIO.SelectWin
                 this.panel_choices.Controls.Add(btn);
             }
             this.ClientSize = new Size(columns * 50 + 8, rows * 30 + 8);
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (this.Visible)
+            {
+                ShareTool.uu = "";
+            }
+            base.OnVisibleChanged(e);
         }
 
         private void btn_choice_Click(object sender, EventArgs e)

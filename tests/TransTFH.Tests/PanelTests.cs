@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,14 +23,17 @@ namespace EVDELIO.TransTFH.Tests
         }
 
         [Fact]
-        public void Closing_a_picker_without_a_choice_keeps_the_last_choice()
+        public void Closing_a_picker_without_a_choice_leaves_its_part_empty()
         {
-            using (Form form = Ui.Show(new TFH2JWD()))
+            using (Form form = Ui.Show(new TFHTrans25w()))
             {
-                Ui.Pick(form, "btn_n1", "K");
-                Ui.Pick(form, "btn_n1", null);
-                Assert.Equal("K", ShareTool.uu);
-                Assert.Equal("K", Ui.Find<Button>(form, "btn_n1").Text);
+                Func<string[]> newSide = () => new[] { "btn_n1", "btn_n2", "btn_n3", "btn_n4" }
+                    .Select(name => Ui.Find<Button>(form, name).Text).ToArray();
+                Ui.Pick(form, "btn_o1", "H");
+                string[] shown = newSide();
+                Ui.Pick(form, "btn_o3", null);
+                Assert.Equal("", Ui.Find<Button>(form, "btn_o3").Text);
+                Assert.Equal(shown, newSide());
             }
         }
 

@@ -344,8 +344,8 @@ namespace EVDELIO.TransTFH
 
         private void uiButton1_Click_1(object sender, EventArgs e)
         {
-            string s6 = string.Format("{0}{1:D}-{2:D3}-{3}-{4:D1}",
-                str_new_bh1, str_new_bh2, str_old_bh3, str_old_bh4, str_old_bh5);
+            string s6 = string.Format("{0}-{1:D}-{2:D3}-{3}-{4:D1}",
+                str_old_bh1, str_old_bh2, str_old_bh3, str_old_bh4, str_old_bh5);
             Clipboard.SetDataObject(s6);
 
         }

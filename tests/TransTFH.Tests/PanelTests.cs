@@ -38,6 +38,24 @@ namespace EVDELIO.TransTFH.Tests
         }
 
         [Fact]
+        public void Old_number_copy_takes_the_old_parts()
+        {
+            using (Form form = Ui.Show(new TFHTrans25k()))
+            {
+                string[] parts = { "J", "50", "5", "B", "4" };
+                for (int i = 0; i < parts.Length; i++)
+                {
+                    Ui.Pick(form, "btn_o" + (i + 1), parts[i]);
+                }
+                Ui.Click(form, "uiButton1");
+                Assert.Equal("J-50-5-B-4", Clipboard.GetText());
+                Ui.Pick(form, "btn_o1", null);
+                Ui.Click(form, "uiButton1");
+                Assert.Equal("-50-5-B-4", Clipboard.GetText());
+            }
+        }
+
+        [Fact]
         public void Sheet_number_of_a_point_follows_the_scale()
         {
             using (Form form = Ui.Show(new JWD2TFH()))

@@ -493,9 +493,7 @@ namespace EVDELIO.TransTFH
 
 		private void uiButton1_Click(object sender, System.EventArgs e)
 		{
- 		            // Unlike lab_old, parts 1 and 2 are joined without a dash: A, B, C, D give
- 		            // "AB-C-(D)".
- 		            string aa=String.Format("{0}{1:D}-{2:D3}-({3:D3})",this.str_old_bh1,this.str_old_bh2,this.str_old_bh3,this.str_old_bh4);
+ 		            string aa=String.Format("{0}-{1:D}-{2:D3}-({3:D3})",this.str_old_bh1,this.str_old_bh2,this.str_old_bh3,this.str_old_bh4);
 			Clipboard.SetDataObject(aa);
 		}
  

@@ -37,21 +37,23 @@ namespace EVDELIO.TransTFH.Tests
             }
         }
 
-        [Fact]
-        public void Old_number_copy_takes_the_old_parts()
+        [Theory]
+        [InlineData(typeof(TFHTrans25k), "J 50 5 B 4", "J-50-5-B-4", "-50-5-B-4")]
+        [InlineData(typeof(TFHTrans1w), "J 50 5 24", "J-50-5-(24)", "-50-5-(24)")]
+        public void Old_number_copy_takes_the_old_parts(Type tab, string oldParts, string copied, string copiedWithoutFirst)
         {
-            using (Form form = Ui.Show(new TFHTrans25k()))
+            using (Form form = Ui.Show((Control)Activator.CreateInstance(tab)))
             {
-                string[] parts = { "J", "50", "5", "B", "4" };
+                string[] parts = oldParts.Split(' ');
                 for (int i = 0; i < parts.Length; i++)
                 {
                     Ui.Pick(form, "btn_o" + (i + 1), parts[i]);
                 }
                 Ui.Click(form, "uiButton1");
-                Assert.Equal("J-50-5-B-4", Clipboard.GetText());
+                Assert.Equal(copied, Clipboard.GetText());
                 Ui.Pick(form, "btn_o1", null);
                 Ui.Click(form, "uiButton1");
-                Assert.Equal("-50-5-B-4", Clipboard.GetText());
+                Assert.Equal(copiedWithoutFirst, Clipboard.GetText());
             }
         }
 

@@ -1,236 +1,338 @@
+using Janus.Windows.GridEX;
 using System;
+using System.Windows.Forms;
+using Janus.Windows.UI.Dock;
+using Janus.Windows.UI.StatusBar;
+using Janus.Windows.EditControls;
+using EVDELIO.SelectWin;
 
+/*
+功能：1:25万地形图新旧图号转换控件
+开发时间：2014年5月5日
+
+btn_o1, btn_o2, btn_o3：旧图号，点击选择后自动执行从旧到新的转换
+btn_n1 ~ btn_n4：新图号，点击选择后自动执行从新到旧的转换
+复制：复制新图号或旧图号
+*/
 
 namespace EVDELIO.TransTFH
 {
-    public partial class TFHTrans25w
+    public partial class TFHTrans25w : UserControl, ITransFuncs
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
+        public TFHTrans25w()
         {
-            if (disposing && (components != null))
+            InitializeComponent();
+            //初始化
+
+            Label_Old();
+            Label_New();
+        }
+
+        string str_old_bh1 = "";           //旧图号由1、2和3构成
+        string str_old_bh2 = "";
+        string str_old_bh3 = "";     
+
+        string str_new_bh1 = "";           //新图号由1、2、4和5构成
+        string str_new_bh2 = "";
+        string str_new_bh4 = "";
+        string str_new_bh5 = "";
+
+        //标签的设置(注意控制标签的大小)
+        public void Label_Old()
+        {
+            string str_old_1tmp = "";
+            string str_old_2tmp = "";
+            string str_old_3tmp = "";
+
+            if (str_old_bh1 == "")
             {
-                components.Dispose();
+                str_old_1tmp = " ";
             }
-            base.Dispose(disposing);
+            else
+            {
+                str_old_1tmp = str_old_bh1;
+            }
+
+
+            if (str_old_bh2 == "")
+            {
+                str_old_2tmp = " ";
+            }
+            else
+            {
+                str_old_2tmp = str_old_bh2;
+            }
+            
+
+            if (str_old_bh3 == "")
+            {
+                str_old_3tmp = " ";
+            }
+            else
+            {
+                str_old_3tmp = str_old_bh3;
+            }
+           
+
+            string old_tmp = string.Format("{0}-{1}-[{2}]", str_old_1tmp, str_old_2tmp, str_old_3tmp);
+           
+            lab_old.Text = old_tmp;
         }
 
-        /// <summary>
-        /// Each BeginInit and SuspendLayout here is matched by EndInit and ResumeLayout at the end,
-        /// so new controls should be set up between them.
-        /// </summary>
-        private void InitializeComponent()
+        public void Label_New()
         {
-            this.uiGroupBox3 = new Janus.Windows.EditControls.UIGroupBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.lab_new = new System.Windows.Forms.Label();
-            this.btn_n4 = new Janus.Windows.EditControls.UIButton();
-            this.btn_n3 = new Janus.Windows.EditControls.UIButton();
-            this.btn_n2 = new Janus.Windows.EditControls.UIButton();
-            this.btn_n1 = new Janus.Windows.EditControls.UIButton();
-            this.btnCopy = new Janus.Windows.EditControls.UIButton();
-            this.uiGroupBox4 = new Janus.Windows.EditControls.UIGroupBox();
-            this.uiButton1 = new Janus.Windows.EditControls.UIButton();
-            this.lab_old = new System.Windows.Forms.Label();
-            this.btn_o3 = new Janus.Windows.EditControls.UIButton();
-            this.btn_o2 = new Janus.Windows.EditControls.UIButton();
-            this.btn_o1 = new Janus.Windows.EditControls.UIButton();
-            ((System.ComponentModel.ISupportInitialize)(this.uiGroupBox3)).BeginInit();
-            this.uiGroupBox3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.uiGroupBox4)).BeginInit();
-            this.uiGroupBox4.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // uiGroupBox3
-            // 
-            this.uiGroupBox3.Controls.Add(this.label2);
-            this.uiGroupBox3.Controls.Add(this.lab_new);
-            this.uiGroupBox3.Controls.Add(this.btn_n4);
-            this.uiGroupBox3.Controls.Add(this.btn_n3);
-            this.uiGroupBox3.Controls.Add(this.btn_n2);
-            this.uiGroupBox3.Controls.Add(this.btn_n1);
-            this.uiGroupBox3.Controls.Add(this.btnCopy);
-            this.uiGroupBox3.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.uiGroupBox3.Location = new System.Drawing.Point(20, 190);
-            this.uiGroupBox3.Name = "uiGroupBox3";
-            this.uiGroupBox3.Size = new System.Drawing.Size(510, 150);
-            this.uiGroupBox3.TabIndex = 24;
-            this.uiGroupBox3.Text = "1:25万新地形图参数";
-            this.uiGroupBox3.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2010;
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label2.Location = new System.Drawing.Point(207, 45);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(16, 17);
-            this.label2.TabIndex = 35;
-            this.label2.Text = "C";
-            // 
-            // lab_new
-            // 
-            this.lab_new.AutoSize = true;
-            this.lab_new.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lab_new.Location = new System.Drawing.Point(30, 100);
-            this.lab_new.Name = "lab_new";
-            this.lab_new.Size = new System.Drawing.Size(76, 20);
-            this.lab_new.TabIndex = 34;
-            this.lab_new.Text = "label_new";
-            // 
-            // btn_n4
-            // 
-            this.btn_n4.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_n4.Location = new System.Drawing.Point(326, 40);
-            this.btn_n4.Name = "btn_n4";
-            this.btn_n4.Size = new System.Drawing.Size(74, 25);
-            this.btn_n4.TabIndex = 8;
-            this.btn_n4.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.btn_n4.Click += new System.EventHandler(this.btn_n4_Click);
-            // 
-            // btn_n3
-            // 
-            this.btn_n3.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_n3.Location = new System.Drawing.Point(242, 40);
-            this.btn_n3.Name = "btn_n3";
-            this.btn_n3.Size = new System.Drawing.Size(74, 25);
-            this.btn_n3.TabIndex = 7;
-            this.btn_n3.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.btn_n3.Click += new System.EventHandler(this.btn_n3_Click);
-            // 
-            // btn_n2
-            // 
-            this.btn_n2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_n2.Location = new System.Drawing.Point(114, 40);
-            this.btn_n2.Name = "btn_n2";
-            this.btn_n2.Size = new System.Drawing.Size(74, 25);
-            this.btn_n2.TabIndex = 6;
-            this.btn_n2.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.btn_n2.Click += new System.EventHandler(this.btn_n2_Click);
-            // 
-            // btn_n1
-            // 
-            this.btn_n1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_n1.Location = new System.Drawing.Point(30, 40);
-            this.btn_n1.Name = "btn_n1";
-            this.btn_n1.Size = new System.Drawing.Size(74, 25);
-            this.btn_n1.TabIndex = 5;
-            this.btn_n1.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.btn_n1.Click += new System.EventHandler(this.btn_n1_Click);
-            // 
-            // btnCopy
-            // 
-            this.btnCopy.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btnCopy.Location = new System.Drawing.Point(444, 70);
-            this.btnCopy.Name = "btnCopy";
-            this.btnCopy.Size = new System.Drawing.Size(36, 25);
-            this.btnCopy.TabIndex = 9;
-            this.btnCopy.Text = "复制";
-            this.btnCopy.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.btnCopy.Click += new System.EventHandler(this.btnCopy_Click);
-            // 
-            // uiGroupBox4
-            // 
-            this.uiGroupBox4.Controls.Add(this.uiButton1);
-            this.uiGroupBox4.Controls.Add(this.lab_old);
-            this.uiGroupBox4.Controls.Add(this.btn_o3);
-            this.uiGroupBox4.Controls.Add(this.btn_o2);
-            this.uiGroupBox4.Controls.Add(this.btn_o1);
-            this.uiGroupBox4.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.uiGroupBox4.Location = new System.Drawing.Point(20, 20);
-            this.uiGroupBox4.Name = "uiGroupBox4";
-            this.uiGroupBox4.Size = new System.Drawing.Size(510, 150);
-            this.uiGroupBox4.TabIndex = 23;
-            this.uiGroupBox4.Text = "1:25万旧地形图参数";
-            this.uiGroupBox4.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2010;
-            // 
-            // uiButton1
-            // 
-            this.uiButton1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.uiButton1.Location = new System.Drawing.Point(444, 70);
-            this.uiButton1.Name = "uiButton1";
-            this.uiButton1.Size = new System.Drawing.Size(36, 25);
-            this.uiButton1.TabIndex = 4;
-            this.uiButton1.Text = "复制";
-            this.uiButton1.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.uiButton1.Click += new System.EventHandler(this.uiButton1_Click_1);
-            // 
-            // lab_old
-            // 
-            this.lab_old.AutoSize = true;
-            this.lab_old.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lab_old.Location = new System.Drawing.Point(30, 100);
-            this.lab_old.Name = "lab_old";
-            this.lab_old.Size = new System.Drawing.Size(50, 20);
-            this.lab_old.TabIndex = 31;
-            this.lab_old.Text = "label1";
-            // 
-            // btn_o3
-            // 
-            this.btn_o3.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_o3.Location = new System.Drawing.Point(283, 40);
-            this.btn_o3.Name = "btn_o3";
-            this.btn_o3.Size = new System.Drawing.Size(116, 25);
-            this.btn_o3.TabIndex = 3;
-            this.btn_o3.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.btn_o3.Click += new System.EventHandler(this.uiButton3_Click);
-            // 
-            // btn_o2
-            // 
-            this.btn_o2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_o2.Location = new System.Drawing.Point(156, 40);
-            this.btn_o2.Name = "btn_o2";
-            this.btn_o2.Size = new System.Drawing.Size(116, 25);
-            this.btn_o2.TabIndex = 2;
-            this.btn_o2.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.btn_o2.Click += new System.EventHandler(this.uiButton2_Click);
-            // 
-            // btn_o1
-            // 
-            this.btn_o1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_o1.Location = new System.Drawing.Point(30, 40);
-            this.btn_o1.Name = "btn_o1";
-            this.btn_o1.Size = new System.Drawing.Size(116, 25);
-            this.btn_o1.TabIndex = 1;
-            this.btn_o1.VisualStyle = Janus.Windows.UI.VisualStyle.Office2010;
-            this.btn_o1.Click += new System.EventHandler(this.uiButton1_Click);
-            // 
-            // TFHTrans25w
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.Controls.Add(this.uiGroupBox3);
-            this.Controls.Add(this.uiGroupBox4);
-            this.Name = "TFHTrans25w";
-            this.Size = new System.Drawing.Size(550, 360);
-            ((System.ComponentModel.ISupportInitialize)(this.uiGroupBox3)).EndInit();
-            this.uiGroupBox3.ResumeLayout(false);
-            this.uiGroupBox3.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.uiGroupBox4)).EndInit();
-            this.uiGroupBox4.ResumeLayout(false);
-            this.uiGroupBox4.PerformLayout();
-            this.ResumeLayout(false);
+
+            string str_nbh1_tmp = "";
+            string str_nbh2_tmp = "";
+            string str_nbh4_tmp = "";
+            string str_nbh5_tmp = "";
+
+
+            if (str_new_bh1 == "")
+            {
+                str_nbh1_tmp = " ";
+            }
+            else
+            {
+                str_nbh1_tmp = str_new_bh1;
+            }
+
+
+            if (str_new_bh2 == "")
+            {
+                str_nbh2_tmp = " ";
+            }
+            else
+            {
+                str_nbh2_tmp = str_new_bh2;
+            }
+
+            if (str_new_bh4 == "")
+            {
+                str_nbh4_tmp = " ";
+            }
+            else
+            {
+                str_nbh4_tmp = str_new_bh4;
+            }
+
+
+            if(str_new_bh5 == "")
+            {
+                str_nbh5_tmp = " ";
+            }
+            else
+            {
+                str_nbh5_tmp = str_new_bh5;
+            }
+
+
+            string new_tmp = string.Format("{0}{1}C{2}{3}", str_nbh1_tmp, str_nbh2_tmp, str_nbh4_tmp, str_nbh5_tmp);
+           lab_new.Text = new_tmp;
+            
         }
 
-        private Janus.Windows.EditControls.UIGroupBox uiGroupBox3;
-        private Janus.Windows.EditControls.UIButton btnCopy;
-        private Janus.Windows.EditControls.UIGroupBox uiGroupBox4;
-        private Janus.Windows.EditControls.UIButton btn_o3;
-        private Janus.Windows.EditControls.UIButton btn_o2;
-        private Janus.Windows.EditControls.UIButton btn_o1;
-        private Janus.Windows.EditControls.UIButton btn_n4;
-        private Janus.Windows.EditControls.UIButton btn_n3;
-        private Janus.Windows.EditControls.UIButton btn_n2;
-        private Janus.Windows.EditControls.UIButton btn_n1;
-        private System.Windows.Forms.Label lab_old;
-        private System.Windows.Forms.Label lab_new;
-        private System.Windows.Forms.Label label2;
-        /// <summary>
-        /// Copy button for the old number. Its Click handler is uiButton1_Click_1, because
-        /// uiButton1_Click handles btn_o1.
-        /// </summary>
-        private Janus.Windows.EditControls.UIButton uiButton1;
+
+
+        public void run_old_new()
+        {
+            Get_Old();
+            
+            
+            //保存三个编号
+            while (true)
+            {
+                if (str_old_bh1 == "" || str_old_bh2 == "" || str_old_bh3 == "")
+                {
+                    break;
+                }
+                string tmp = string.Format("{0}-{1}-{2}", str_old_bh1, str_old_bh2, str_old_bh3);
+
+                string Trans = old2new.trans_25w(tmp);
+
+                var temps = Trans.Split('-');
+                
+
+                str_new_bh1 = str_old_bh1;
+                str_new_bh2 = str_old_bh2;
+                str_new_bh4 = temps[3];
+                str_new_bh5 = temps[4];
+
+                Show_New();
+
+                break;
+            }
+        }
+
+        public void run_new_old()
+        {
+            Get_New();
+
+
+            while (true)
+            {
+                if (str_new_bh1 == "" || str_new_bh2 == "" || str_new_bh4 == "" || str_new_bh5 == "")
+                {
+                    break;
+                }
+
+                string tmp = string.Format("{0}-{1}-C-{2}-{3}", str_new_bh1, str_new_bh2, str_new_bh4, str_new_bh5);
+
+                var Trans = new2old.trans_25w(tmp);
+
+                var temps = Trans.Split('-');
+
+                str_old_bh1 = str_new_bh1;
+                str_old_bh2 = str_new_bh2;
+                str_old_bh3 = temps[2];
+
+
+                break;
+            }
+        }
+
+        //只显示新图号
+        public void Show_New()
+        {
+            
+            btn_n1.Text = str_new_bh1;
+            btn_n2.Text = str_new_bh2;
+            btn_n3.Text = str_new_bh4;
+            btn_n4.Text = str_new_bh5;
+        }
+
+        
+
+        public void Show_Old()
+        {
+            btn_o1.Text = str_old_bh1;
+            btn_o2.Text = str_old_bh2;
+            btn_o3.Text = str_old_bh3;
+        }
+
+
+        //对编号变量赋值
+        public void Get_Old()
+        {
+            str_old_bh1 = btn_o1.Text;
+            str_old_bh2 = btn_o2.Text;
+            str_old_bh3 = btn_o3.Text;
+
+
+            str_new_bh1 = str_old_bh1;
+            str_new_bh2 = str_old_bh2;
+        }
+
+        public void Get_New()
+        {
+            
+            str_new_bh1 = btn_n1.Text;
+            str_new_bh2 = btn_n2.Text;
+            str_new_bh4 = btn_n3.Text;
+            str_new_bh5 = btn_n4.Text;
+
+            str_old_bh1 = str_new_bh1;
+            str_old_bh2 = str_new_bh2;
+        }
+
+        public void do_old_new()
+        {
+            run_old_new();
+            Show_New();
+            Label_Old();
+            Label_New();
+        }
+
+
+        private void uiButton1_Click(object sender, EventArgs e)
+        {
+            ShareTool.selwin_row.ShowDialog();
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            do_old_new();
+        }
+
+        private void uiButton2_Click(object sender, EventArgs e)
+        {
+            ShareTool.selwin_col.ShowDialog();
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            do_old_new();
+        }
+
+        private void uiButton3_Click(object sender, EventArgs e)
+        {
+            ShareTool.selwin_166.ShowDialog();
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            do_old_new();
+        }
+
+        private void uiButton4_Click(object sender, EventArgs e)
+        {
+            ShareTool.selwin_abcd.ShowDialog();
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            run_old_new();
+            Label_Old();
+            Label_New();
+        }
+
+        private void uiButton5_Click(object sender, EventArgs e)
+        {
+            ShareTool.selwin_1234.ShowDialog();
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            run_old_new();
+            Label_Old();
+            Label_New();
+        }
+
+        public void do_new_old()
+        {
+            run_new_old();
+            Show_Old();
+            Label_Old();
+            Label_New();
+        }
+        
+        private void btn_n1_Click(object sender, EventArgs e)
+        {
+            ShareTool.selwin_row.ShowDialog();
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            do_new_old();
+        }
+
+        private void btn_n2_Click(object sender, EventArgs e)
+        {
+            ShareTool.selwin_col.ShowDialog();
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            do_new_old();
+        }
+
+        private void btn_n3_Click(object sender, EventArgs e)
+        {
+            ShareTool.selwin_4.ShowDialog();
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            do_new_old();
+        }
+
+        private void btn_n4_Click(object sender, EventArgs e)
+        {
+            ShareTool.selwin_4.ShowDialog();
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            do_new_old();
+        }
+
+
+        private void btnCopy_Click(object sender, EventArgs e)
+        {
+            string strCopy = string.Format("{0}{1:D}{2}{3:D3}{4:D3}",str_new_bh1,str_new_bh2,"C",str_new_bh4,str_new_bh5);
+            Clipboard.SetDataObject(strCopy);
+        }
+
+        private void uiButton1_Click_1(object sender, EventArgs e)
+        {
+            string str_old = lab_old.Text;
+            Clipboard.SetDataObject(str_old);
+        }
+
+
+
     }
 }

@@ -42,7 +42,7 @@ namespace EVDELIO.TransTFH
         private void btn_dm_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_dxt_dm1.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             this.do_calc();
         }
 

@@ -93,9 +93,9 @@ namespace EVDELIO.TransTFH
 			copy.Location = new Point(3,3);
 			copy.Visible = true;
 			copy.Parent = this.uiP_ctner_copyright;
-			// The value of ShareTool.uu is read and discarded; only the read is kept, so removing
+			// The value of ShareTool.choice is read and discarded; only the read is kept, so removing
 			// it changes whether that member is touched during startup.
-			string i = ShareTool.uu;
+			string i = ShareTool.choice;
 		}
 		
 		protected override void Dispose(bool disposing)

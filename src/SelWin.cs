@@ -6,8 +6,8 @@ using EVDELIO.TransTFH;
 namespace EVDELIO.SelectWin
 {
     /// <summary>
-    /// Modal picker with one button per choice. A click leaves the choice in ShareTool.uu and
-    /// closes the dialog; closing it otherwise leaves ShareTool.uu empty.
+    /// Modal picker with one button per choice. A click leaves the choice in ShareTool.choice and
+    /// closes the dialog; closing it otherwise leaves ShareTool.choice empty.
     /// </summary>
     public class SelWin : Form
     {
@@ -35,14 +35,14 @@ namespace EVDELIO.SelectWin
         {
             if (this.Visible)
             {
-                ShareTool.uu = "";
+                ShareTool.choice = "";
             }
             base.OnVisibleChanged(e);
         }
 
         private void btn_choice_Click(object sender, EventArgs e)
         {
-            ShareTool.uu = ((Janus.Windows.EditControls.UIButton)sender).Text;
+            ShareTool.choice = ((Janus.Windows.EditControls.UIButton)sender).Text;
             this.Close();
         }
 

@@ -4,12 +4,11 @@ using EVDELIO.SelectWin;
 namespace EVDELIO.TransTFH
 {
     /// <summary>
-    /// The pickers that the part buttons open, each made once, and uu, the choice the last picker
-    /// left.
+    /// The pickers that the part buttons open, each made once, and the choice the last picker left.
     /// </summary>
     public static class ShareTool
     {
-        public static string uu = "";
+        public static string choice = "";
 
         public static readonly SelWin selwin_row = new SelWin(Letters(15));
         public static readonly SelWin selwin_col = new SelWin(Numbers(60, "D"));

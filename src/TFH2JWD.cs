@@ -80,26 +80,26 @@ namespace EVDELIO.TransTFH
         }
 
         /// <summary>
-        /// The button takes whatever ShareTool.uu holds once the modal dialog returns.
+        /// The button takes whatever ShareTool.choice holds once the modal dialog returns.
         /// </summary>
         private void uiButton1_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_row.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             this.do_calc();
         }
 
         private void uiButton2_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_col.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             this.do_calc();
         }
 
         private void uiButton3_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_dxt_dm1.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             this.do_calc();
         }
 
@@ -149,7 +149,7 @@ namespace EVDELIO.TransTFH
                     ShareTool.selwin_12.ShowDialog();
                     break;
             }
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             this.do_calc();
         }
 
@@ -355,7 +355,7 @@ namespace EVDELIO.TransTFH
                     ShareTool.selwin_12.ShowDialog();
                     break;
             }
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             this.do_calc();
         }
 

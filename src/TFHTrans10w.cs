@@ -187,42 +187,42 @@ namespace EVDELIO.TransTFH
         private void uiButton1_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_row.ShowDialog();
-            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.uu;
+            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void uiButton2_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_col.ShowDialog();
-            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.uu;
+            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void uiButton3_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_1444.ShowDialog();
-            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.uu;
+            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void uiButton6_Click_1(object sender, EventArgs e)
         {
             ShareTool.selwin_row.ShowDialog();
-            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.uu;
+            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.choice;
             do_new_old();
         }
 
         private void uiButton5_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_col.ShowDialog();
-            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.uu;
+            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.choice;
             do_new_old();
         }
 
         private void uiButton4_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_12.ShowDialog();
-            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.uu;
+            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.choice;
             do_new_old();
         }
 
@@ -232,7 +232,7 @@ namespace EVDELIO.TransTFH
         private void uiButton7_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_12.ShowDialog();
-            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.uu;
+            (sender as Janus.Windows.EditControls.UIButton).Text = ShareTool.choice;
             do_new_old();
         }
 

@@ -415,9 +415,9 @@ namespace EVDELIO.TransTFH
 		
 		private void btn_o1_Click(object sender, System.EventArgs e)
 		{
-			// The dialog is modal, so ShareTool.uu is read only after the user closes it.
+			// The dialog is modal, so ShareTool.choice is read only after the user closes it.
 			ShareTool.selwin_row.ShowDialog();
-			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.uu;
+			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.choice;
 			do_old_new();
 		}
 		
@@ -429,21 +429,21 @@ namespace EVDELIO.TransTFH
 		private void btn_o2_Click(object sender, System.EventArgs e)
 		{
 			ShareTool.selwin_col.ShowDialog();
-			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.uu;
+			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.choice;
 			do_old_new();
 		}
 		
 		private void btn_o3_Click(object sender, System.EventArgs e)
 		{
 			ShareTool.selwin_1444.ShowDialog();
-			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.uu;
+			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.choice;
 			do_old_new();
 		}
 
 		private void btn_o4_Click(object sender, System.EventArgs e)
 		{
 			ShareTool.selwin_644.ShowDialog();
-			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.uu;
+			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.choice;
 			do_old_new();
 		}
 		
@@ -459,27 +459,27 @@ namespace EVDELIO.TransTFH
 		private void btn_n1_Click(object sender, System.EventArgs e)
 		{
 			ShareTool.selwin_row.ShowDialog();
-			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.uu;
+			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.choice;
 			do_new_old();
 		}
 		
 		private void btn_n2_Click(object sender, System.EventArgs e)
 		{
 			ShareTool.selwin_col.ShowDialog();
-			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.uu;
+			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.choice;
 			do_new_old();
 		}
 		private void btn_n4_Click(object sender, System.EventArgs e)
 		{
 			// Parts 4 and 5 both come from the same selection dialog.
 			ShareTool.selwin_96.ShowDialog();
-			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.uu;
+			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.choice;
 			do_new_old();
 		}
 		private void btn_n5_Click(object sender, System.EventArgs e)
 		{
 			ShareTool.selwin_96.ShowDialog();
-			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.uu;
+			((Janus.Windows.EditControls.UIButton)sender).Text=ShareTool.choice;
 			do_new_old();
 		}
 

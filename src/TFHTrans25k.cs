@@ -255,10 +255,10 @@ namespace EVDELIO.TransTFH
 
         private void uiButton1_Click(object sender, EventArgs e)
         {
-            // The modal dialog leaves its choice in ShareTool.uu; the button text then becomes the
+            // The modal dialog leaves its choice in ShareTool.choice; the button text then becomes the
             // stored part that Get_Old reads.
             ShareTool.selwin_row.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_old_new();
 
         }
@@ -266,35 +266,35 @@ namespace EVDELIO.TransTFH
         private void uiButton2_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_col.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void uiButton3_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_1444.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void uiButton4_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_abcd.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void uiButton5_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_1234.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void btn_n1_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_row.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_new_old();
         }
 
@@ -310,7 +310,7 @@ namespace EVDELIO.TransTFH
         private void btn_n2_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_col.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_new_old();
         }
 
@@ -318,14 +318,14 @@ namespace EVDELIO.TransTFH
         {
             // The fourth and fifth new parts are picked from the same dialog.
             ShareTool.selwin_48.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_new_old();
         }
 
         private void btn_n5_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_48.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_new_old();
         }
 

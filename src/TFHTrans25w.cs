@@ -247,28 +247,28 @@ namespace EVDELIO.TransTFH
         private void uiButton1_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_row.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void uiButton2_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_col.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void uiButton3_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_166.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_old_new();
         }
 
         private void uiButton4_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_abcd.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             run_old_new();
             Label_Old();
             Label_New();
@@ -277,7 +277,7 @@ namespace EVDELIO.TransTFH
         private void uiButton5_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_1234.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             run_old_new();
             Label_Old();
             Label_New();
@@ -294,28 +294,28 @@ namespace EVDELIO.TransTFH
         private void btn_n1_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_row.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_new_old();
         }
 
         private void btn_n2_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_col.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_new_old();
         }
 
         private void btn_n3_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_4.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_new_old();
         }
 
         private void btn_n4_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_4.ShowDialog();
-            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+            ((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
             do_new_old();
         }
 

@@ -416,25 +416,25 @@ namespace EVDELIO.TransTFH
         //第一组
         private void uiButton1_Click(object sender, EventArgs e)
         {
-            // The dialog is modal and the chosen part is read afterwards from ShareTool.uu, which
+            // The dialog is modal and the chosen part is read afterwards from ShareTool.choice, which
             // holds the last value any selection dialog set.
             ShareTool.selwin_row.ShowDialog();
 
-            this.btn_o1.Text = ShareTool.uu;
+            this.btn_o1.Text = ShareTool.choice;
             this.do_old_new();
         }
         //第二组
         private void uiButton2_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_col.ShowDialog();
-            this.btn_o2.Text = ShareTool.uu;
+            this.btn_o2.Text = ShareTool.choice;
             this.do_old_new();
         }
         //第三组
         private void uiButton3_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_abcd.ShowDialog();
-            this.btn_o3.Text = ShareTool.uu;
+            this.btn_o3.Text = ShareTool.choice;
             this.do_old_new();
         }
 
@@ -445,14 +445,14 @@ namespace EVDELIO.TransTFH
         {
             ShareTool.selwin_row.ShowDialog();
 
-            this.btn_n1.Text = ShareTool.uu;
+            this.btn_n1.Text = ShareTool.choice;
             this.do_new_old();
         }
         //第二组
         private void uiButton5_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_col.ShowDialog();
-            this.btn_n2.Text = ShareTool.uu;
+            this.btn_n2.Text = ShareTool.choice;
             this.do_new_old();
         }
 
@@ -461,7 +461,7 @@ namespace EVDELIO.TransTFH
         {
             // The third and fourth new parts share one selection dialog.
             ShareTool.selwin_2.ShowDialog();
-            this.btn_n3.Text = ShareTool.uu;
+            this.btn_n3.Text = ShareTool.choice;
             this.do_new_old();
         }
 
@@ -469,7 +469,7 @@ namespace EVDELIO.TransTFH
         private void uiButton7_Click(object sender, EventArgs e)
         {
             ShareTool.selwin_2.ShowDialog();
-            this.btn_n4.Text = ShareTool.uu;
+            this.btn_n4.Text = ShareTool.choice;
             this.do_new_old();
         }
         private void uiButton1_Click_1(object sender, EventArgs e)

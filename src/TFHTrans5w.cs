@@ -364,17 +364,17 @@ private void btnCopy_Click(object sender, System.EventArgs e)
 
 private void uiButton2_Click(object sender, System.EventArgs e)
 {
-	// The chosen value is read from ShareTool.uu after the dialog closes and written onto the
+	// The chosen value is read from ShareTool.choice after the dialog closes and written onto the
 	// clicked button before recalculating.
 	ShareTool.selwin_col.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_old_new();
 }
 
 private void uiButton6_Click_1(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_row.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	Label_Old();
 	Label_New();
 }
@@ -382,49 +382,49 @@ private void uiButton6_Click_1(object sender, System.EventArgs e)
 private void uiButton5_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_24.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_new_old();
 }
 
 private void uiButton4_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_abcd.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_old_new();
 }
 
 private void uiButton7_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_24.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_new_old();
 }
 
 private void btn_o1_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_row.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_old_new();
 }
 
 private void btn_o3_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_1444.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_old_new();
 }
 
 private void btn_n1_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_row.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_new_old();
 }
 
 private void btn_n2_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_col.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.uu;
+	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_new_old();
 }
 

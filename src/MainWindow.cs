@@ -53,18 +53,18 @@ namespace EVDELIO.TransTFH
 			// Each tool control is parented into its tab's inner container, not the tab itself, so
 			// it sits in the 556x367 area below the 23-pixel tab strip; Location (3,3) is relative
 			// to that container.
-			TFHTrans5w five = new TFHTrans5w();
-			five.Location = new Point(3,3);
-			five.Visible = true;
-			five.Parent = this.uiP_ctner_trans5w;
-			TFHTrans10w ten = new TFHTrans10w();
-			ten.Location = new Point(3,3);
-			ten.Visible = true;
-			ten.Parent = this.uiP_ctner_trans10w;
-			TFHTrans25k two = new TFHTrans25k();
-			two.Location = new Point(3,3);
-			two.Visible = true;
-			two.Parent = this.uiP_ctner_trans25k;
+			TFHTrans5w trans5w = new TFHTrans5w();
+			trans5w.Location = new Point(3,3);
+			trans5w.Visible = true;
+			trans5w.Parent = this.uiP_ctner_trans5w;
+			TFHTrans10w trans10w = new TFHTrans10w();
+			trans10w.Location = new Point(3,3);
+			trans10w.Visible = true;
+			trans10w.Parent = this.uiP_ctner_trans10w;
+			TFHTrans25k trans25k = new TFHTrans25k();
+			trans25k.Location = new Point(3,3);
+			trans25k.Visible = true;
+			trans25k.Parent = this.uiP_ctner_trans25k;
 			JWD2TFH jwd = new JWD2TFH();
 			jwd.Location = new Point(3,3);
 			jwd.Visible = true;
@@ -77,25 +77,22 @@ namespace EVDELIO.TransTFH
 			dfm.Location = new Point(3,3);
 			dfm.Visible = true;
 			dfm.Parent = this.uiP_ctner_dfm_trans;
-			TFHTrans25w two5 = new TFHTrans25w();
-			two5.Location = new Point(3,3);
-			two5.Visible = true;
-			two5.Parent = this.uiP_ctner_trans25w;
-			TFHTrans1w one = new TFHTrans1w();
-			one.Location = new Point(3,3);
-			one.Visible = true;
-			one.Parent = this.uiP_ctner_trans1w;
-			TFHTrans50w five0 = new TFHTrans50w();
-			five0.Location = new Point(3,3);
-			five0.Visible = true;
-			five0.Parent = this.uiP_ctner_trans50w;
-			CopyRight copy = new CopyRight();
-			copy.Location = new Point(3,3);
-			copy.Visible = true;
-			copy.Parent = this.uiP_ctner_copyright;
-			// The value of ShareTool.choice is read and discarded; only the read is kept, so removing
-			// it changes whether that member is touched during startup.
-			string i = ShareTool.choice;
+			TFHTrans25w trans25w = new TFHTrans25w();
+			trans25w.Location = new Point(3,3);
+			trans25w.Visible = true;
+			trans25w.Parent = this.uiP_ctner_trans25w;
+			TFHTrans1w trans1w = new TFHTrans1w();
+			trans1w.Location = new Point(3,3);
+			trans1w.Visible = true;
+			trans1w.Parent = this.uiP_ctner_trans1w;
+			TFHTrans50w trans50w = new TFHTrans50w();
+			trans50w.Location = new Point(3,3);
+			trans50w.Visible = true;
+			trans50w.Parent = this.uiP_ctner_trans50w;
+			CopyRight copyRight = new CopyRight();
+			copyRight.Location = new Point(3,3);
+			copyRight.Visible = true;
+			copyRight.Parent = this.uiP_ctner_copyright;
 		}
 		
 		protected override void Dispose(bool disposing)

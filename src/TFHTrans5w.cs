@@ -228,89 +228,87 @@ public TFHTrans5w()
 
 public void Label_Old()
 {
-	string text = "";
-	string text2 = "";
-	string text3 = "";
-	string text4 = "";
+	string bh1 = "";
+	string bh2 = "";
+	string bh3 = "";
+	string bh4 = "";
 	// An unset part is shown as a space so the label keeps all four dash-separated positions, e.g.
 	// " - -3- ".
 	if (str_old_bh1 == "")
 	{
-		text = " ";
+		bh1 = " ";
 	}
 	else
 	{
-		text = str_old_bh1;
+		bh1 = str_old_bh1;
 	}
 	if (str_old_bh2 == "")
 	{
-		text2 = " ";
+		bh2 = " ";
 	}
 	else
 	{
-		text2 = str_old_bh2;
+		bh2 = str_old_bh2;
 	}
 	if (str_old_bh3 == "")
 	{
-		text3 = " ";
+		bh3 = " ";
 	}
 	else
 	{
-		text3 = str_old_bh3;
+		bh3 = str_old_bh3;
 	}
 	if (str_old_bh4 == "")
 	{
-		text4 = " ";
+		bh4 = " ";
 	}
 	else
 	{
-		text4 = str_old_bh4;
+		bh4 = str_old_bh4;
 	}
-	string text5 = string.Format("{0}-{1}-{2}-{3}", text, text2, text3, text4);
-	lab_old.Text = text5;
+	lab_old.Text = string.Format("{0}-{1}-{2}-{3}", bh1, bh2, bh3, bh4);
 }
 
 public void Label_New()
 {
-	string text = "";
-	string text2 = "";
-	string text3 = "";
-	string text4 = "";
+	string bh1 = "";
+	string bh2 = "";
+	string bh4 = "";
+	string bh5 = "";
 	if (str_new_bh1 == "")
 	{
-		text = " ";
+		bh1 = " ";
 	}
 	else
 	{
-		text = str_new_bh1;
+		bh1 = str_new_bh1;
 	}
 	if (str_new_bh2 == "")
 	{
-		text2 = " ";
+		bh2 = " ";
 	}
 	else
 	{
-		text2 = str_new_bh2;
+		bh2 = str_new_bh2;
 	}
 	if (str_new_bh4 == "")
 	{
-		text3 = " ";
+		bh4 = " ";
 	}
 	else
 	{
-		text3 = str_new_bh4;
+		bh4 = str_new_bh4;
 	}
 	if (str_new_bh5 == "")
 	{
-		text4 = " ";
+		bh5 = " ";
 	}
 	else
 	{
-		text4 = str_new_bh5;
+		bh5 = str_new_bh5;
 	}
 	// The fixed E sits between the second and third parts, matching the copied new number.
-	string text5 = string.Format("{0}{1}E{2}{3}", text, text2, text3, text4);
-	lab_new.Text = text5;
+	lab_new.Text = string.Format("{0}{1}E{2}{3}", bh1, bh2, bh4, bh5);
 }
 
 public void run_old_new()
@@ -318,17 +316,17 @@ public void run_old_new()
 	Get_Old();
 	// Conversion runs only once all four old parts are chosen; until then the new parts keep their
 	// previous values.
-	if (!(str_old_bh1 == "") && !(str_old_bh2 == "") && !(str_old_bh3 == "") && !(str_old_bh4 == ""))
+	if (str_old_bh1 != "" && str_old_bh2 != "" && str_old_bh3 != "" && str_old_bh4 != "")
 	{
-		string text = string.Format("{0}-{1}-{2}-{3}", str_old_bh1, str_old_bh2, str_old_bh3, str_old_bh4);
-		string text2 = old2new.trans_5w(text);
+		string old_number = string.Format("{0}-{1}-{2}-{3}", str_old_bh1, str_old_bh2, str_old_bh3, str_old_bh4);
+		string new_number = old2new.trans_5w(old_number);
 		// Only fields 0, 1, 3 and 4 are read, so the result must split into at least five
 		// dash-separated parts; fewer throws IndexOutOfRangeException.
-		string[] array = text2.Split('-');
-		str_new_bh1 = array[0];
-		str_new_bh2 = array[1];
-		str_new_bh4 = array[3];
-		str_new_bh5 = array[4];
+		string[] cut_new_number = new_number.Split('-');
+		str_new_bh1 = cut_new_number[0];
+		str_new_bh2 = cut_new_number[1];
+		str_new_bh4 = cut_new_number[3];
+		str_new_bh5 = cut_new_number[4];
 		Show_New();
 	}
 }
@@ -357,9 +355,7 @@ private void btnCopy_Click(object sender, System.EventArgs e)
 {
 	// The values are strings, so the D and D3 specifiers have no effect and each part is copied
 	// exactly as stored; an unset part gives an empty segment.
-	string format = "{0}{1:D}{2}{3:D3}{4:D3}";
-	string text = string.Format(format, str_new_bh1, str_new_bh2, "E", str_new_bh4, str_new_bh5);
-	System.Windows.Forms.Clipboard.SetDataObject(text);
+	System.Windows.Forms.Clipboard.SetDataObject(string.Format("{0}{1:D}{2}{3:D3}{4:D3}", str_new_bh1, str_new_bh2, "E", str_new_bh4, str_new_bh5));
 }
 
 private void uiButton2_Click(object sender, System.EventArgs e)
@@ -367,14 +363,14 @@ private void uiButton2_Click(object sender, System.EventArgs e)
 	// The chosen value is read from ShareTool.choice after the dialog closes and written onto the
 	// clicked button before recalculating.
 	ShareTool.selwin_col.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
+	((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_old_new();
 }
 
 private void uiButton6_Click_1(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_row.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
+	((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	Label_Old();
 	Label_New();
 }
@@ -382,49 +378,49 @@ private void uiButton6_Click_1(object sender, System.EventArgs e)
 private void uiButton5_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_24.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
+	((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_new_old();
 }
 
 private void uiButton4_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_abcd.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
+	((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_old_new();
 }
 
 private void uiButton7_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_24.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
+	((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_new_old();
 }
 
 private void btn_o1_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_row.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
+	((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_old_new();
 }
 
 private void btn_o3_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_1444.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
+	((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_old_new();
 }
 
 private void btn_n1_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_row.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
+	((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_new_old();
 }
 
 private void btn_n2_Click(object sender, System.EventArgs e)
 {
 	ShareTool.selwin_col.ShowDialog();
-	((System.Windows.Forms.Control)(Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
+	((Janus.Windows.EditControls.UIButton)sender).Text = ShareTool.choice;
 	do_new_old();
 }
 
@@ -474,25 +470,23 @@ public void run_new_old()
 {
 	// Conversion runs only once all four new parts are chosen; otherwise the old parts stay as
 	// they were.
-	if (!(str_new_bh1 == "") && !(str_new_bh2 == "") && !(str_new_bh4 == "") && !(str_new_bh5 == ""))
+	if (str_new_bh1 != "" && str_new_bh2 != "" && str_new_bh4 != "" && str_new_bh5 != "")
 	{
-		string text = string.Format("{0}-{1}-E-{2}-{3}", str_new_bh1, str_new_bh2, str_new_bh4, str_new_bh5);
-		string text2 = new2old.trans_5w(text);
+		string new_number = string.Format("{0}-{1}-E-{2}-{3}", str_new_bh1, str_new_bh2, str_new_bh4, str_new_bh5);
+		string old_number = new2old.trans_5w(new_number);
 		// Fields 2 and 3 become the third and fourth old parts; the first two are taken from the
 		// new number instead of the result.
-		string[] array = text2.Split('-');
+		string[] cut_old_number = old_number.Split('-');
 		str_old_bh1 = str_new_bh1;
 		str_old_bh2 = str_new_bh2;
-		str_old_bh3 = array[2];
-		str_old_bh4 = array[3];
+		str_old_bh3 = cut_old_number[2];
+		str_old_bh4 = cut_old_number[3];
 	}
 }
 
 private void btnCopy_old_Click(object sender, System.EventArgs e)
 {
-	string format = "{0}-{1}-{2}-{3}";
-	string text = string.Format(format, str_old_bh1, str_old_bh2, str_old_bh3, str_old_bh4);
-	System.Windows.Forms.Clipboard.SetDataObject(text);
+	System.Windows.Forms.Clipboard.SetDataObject(string.Format("{0}-{1}-{2}-{3}", str_old_bh1, str_old_bh2, str_old_bh3, str_old_bh4));
 }
 }
 }

@@ -109,9 +109,7 @@ namespace EVDELIO.TransTFH
         /// </summary>
         private void uiButton4_Click(object sender, EventArgs e)
         {
-            string text = this.btn_n3.Text;
-            string s;
-            switch (s = text)
+            switch (this.btn_n3.Text)
             {
                 case "A":
                     ShareTool.selwin_space.ShowDialog();
@@ -167,10 +165,8 @@ namespace EVDELIO.TransTFH
         /// </summary>
         private void run_calc()
         {
-            string text = this.str_n1;
-            string s;
             // A to O become 1 to 15. Any other letter leaves H at its previous value.
-            switch (s = text)
+            switch (this.str_n1)
             {
                 case "A":
                     this.H = 1;
@@ -236,11 +232,9 @@ namespace EVDELIO.TransTFH
             // to 0, and fields parsed earlier in the chain stay updated.
             if (int.TryParse(this.str_n2, out this.L) && int.TryParse(this.str_n4, out this.h) && int.TryParse(this.str_n5, out this.l))
             {
-                string text2 = this.str_n3;
-                string s2;
                 // Each scale splits the 6° by 4° cell into as many rows as columns: 6 / 0.5 = 4 /
                 // (1/3) = 12 for D. An unmatched code leaves delX and delY as they were.
-                switch (s2 = text2)
+                switch (this.str_n3)
                 {
                     // Scale A is the whole cell, so sheet row and column are forced to 1 whatever
                     // the buttons show.
@@ -263,42 +257,38 @@ namespace EVDELIO.TransTFH
 
                     case "D":
                         this.delX = 0.5;
-                        this.delY = 0.33333333333333331;
+                        this.delY = 1.0 / 3;
                         break;
 
                     case "E":
                         this.delX = 0.25;
-                        this.delY = 0.16666666666666666;
+                        this.delY = 1.0 / 6;
                         break;
 
                     case "F":
                         this.delX = 0.125;
-                        this.delY = 0.083333333333333329;
+                        this.delY = 1.0 / 12;
                         break;
 
                     case "G":
                         this.delX = 0.0625;
-                        this.delY = 0.041666666666666664;
+                        this.delY = 1.0 / 24;
                         break;
 
                     case "H":
                         this.delX = 0.03125;
-                        this.delY = 0.020833333333333332;
+                        this.delY = 1.0 / 48;
                         break;
                 }
                 // West edge: column 31 starts at 0° and each column is 6° wide, plus l - 1 sheets
                 // of delX. For J-51-D-001-001 this gives 6 × 20 + 0 = 120, so east is 120.5.
-                double num = 6.0 * (double)(this.L - 31) + (double)(this.l - 1) * this.delX;
+                this.zuo = 6.0 * (this.L - 31) + (this.l - 1) * this.delX;
                 // South edge: each row letter is a 4° band from 0°, and sheet rows count down from
                 // the band's north edge, so h = 1 is the top row. In the same example, 36 + (12 -
                 // 1) / 3 ≈ 39.667, so north is 40.
-                double num2 = 4.0 * (double)(this.H - 1) + (4.0 / this.delY - (double)this.h) * this.delY;
-                double num3 = num + this.delX;
-                double num4 = num2 + this.delY;
-                this.zuo = num;
-                this.xia = num2;
-                this.you = num3;
-                this.shang = num4;
+                this.xia = 4.0 * (this.H - 1) + (4.0 / this.delY - this.h) * this.delY;
+                this.you = this.zuo + this.delX;
+                this.shang = this.xia + this.delY;
             }
         }
 
@@ -315,9 +305,7 @@ namespace EVDELIO.TransTFH
 
         private void btn_n5_Click(object sender, EventArgs e)
         {
-            string text = this.btn_n3.Text;
-            string s;
-            switch (s = text)
+            switch (this.btn_n3.Text)
             {
                 case "A":
                     ShareTool.selwin_space.ShowDialog();

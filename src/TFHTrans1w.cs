@@ -11,7 +11,7 @@ namespace EVDELIO.TransTFH
 	/// Panel that keeps an old and a new 1:10,000 sheet number in step; choosing any part of one
 	/// recalculates the other.
 	/// </summary>
-	public class TFHTrans1w : System.Windows.Forms.UserControl,global::EVDELIO.ITransFuncs
+	public class TFHTrans1w : System.Windows.Forms.UserControl,ITransFuncs
 	{
 		private Janus.Windows.EditControls.UIGroupBox uiGroupBox3;
 		private Janus.Windows.EditControls.UIButton btnCopy;
